@@ -6,7 +6,7 @@ namespace torneTec.ConfigurationDesk.ConfigurationManager
 	using System;
 
 	[ComImport]
-	[TypeLibType(0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("2C194E83-3CD8-4D8E-87A9-82E5AFD6F715")]
 	public interface _IDSSignalChainComponent
 	{
