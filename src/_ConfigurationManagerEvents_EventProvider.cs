@@ -16,12 +16,10 @@ namespace torneTec.ConfigurationDesk.ConfigurationManager
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// Interface id of the event source interface; must match the component's connection
 			// point or FindConnectionPoint fails.
 			Guid tmp_guid = new Guid(new byte[] {0xDF,0x4B,0x50,0xF4,0xF2,0x3A,0xD7,0x46,0x80,0xFF,0x56,0xD8,0x04,0x34,0x12,0x06});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP);
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out this.m_ConnectionPoint);
 			// Sink list is created only here, so it exists only after Init has run.
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
