@@ -1,7 +1,6 @@
 namespace torneTec.ConfigurationDesk.ConfigurationManager
 {
 	using System.Runtime.InteropServices;
-	using System;
 	using System.Runtime.CompilerServices;
 
 	/// <summary>

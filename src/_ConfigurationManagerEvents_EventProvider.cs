@@ -2,9 +2,6 @@ namespace torneTec.ConfigurationDesk.ConfigurationManager
 {
 	using System;
 	using System.Collections;
-	using System.Runtime.InteropServices.ComTypes;
-	using System.Runtime.InteropServices;
-	using System.Runtime.CompilerServices;
 
 	internal sealed class _ConfigurationManagerEvents_EventProvider : _ConfigurationManagerEvents_Event, System.IDisposable
 	{

@@ -1,9 +1,7 @@
 namespace torneTec.ConfigurationDesk.ConfigurationManager
 {
-	using System.CodeDom.Compiler;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
-	using System;
 
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
